@@ -44,6 +44,12 @@ namespace Dictionnaire
         #region METHODS
 
         public string FindByCode(string p_code) {
+            if (p_code == EnumLanguage.FR.Code)
+                return FR;
+            else if (p_code == EnumLanguage.EN.Code)
+                return EN;
+            else if (p_code == EnumLanguage.ES.Code)
+                return ES;
             return null;
         }
         #endregion
