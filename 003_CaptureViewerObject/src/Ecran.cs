@@ -171,8 +171,8 @@ namespace CaptureViewer.Object
                 CurseurX = 0;
                 CurseurY = 0;
 
-                // LstStyle is appended, not cleared, so calling this twice leaves 3840 styles for
-                // 1920 cells.
+                // LstStyle is cleared first, so it always holds one style per cell.
+                LstStyle.Clear();
                 for (int y = 0; y < MaxY; y++)
                 {
                     for (int x = 0; x < MaxX; x++)
@@ -305,13 +305,12 @@ namespace CaptureViewer.Object
             }
             set
             {
-                // Packs both colours into one byte. The foreground is the low nibble, 0 to 15. The
-                // background keeps the high nibble unshifted, so it is 0 or a multiple of 16. For
-                // example 0x4F gives a foreground of 15 and a background of 64, and every
-                // background other than 0 falls into the default colour case.
+                // Packs both colours into one byte. The foreground is the low nibble and the
+                // background the high nibble, each 0 to 15. For example 0x4F gives a foreground
+                // of 15 and a background of 4.
                 _Couleur52 = value;
                 _CouleurFg = (byte)(_Couleur52 & 0x0f);
-                _CouleurBg = (byte)(_Couleur52 & 0xf0);
+                _CouleurBg = (byte)((_Couleur52 & 0xf0) >> 4);
             }
         }
         /// <summary>

@@ -303,12 +303,12 @@ namespace CaptureViewer.Object
                         case 0x5D: ValEbcdic += ")"; break;
                         case 0x5E: ValEbcdic += ";"; break;
                         case 0x5F: ValEbcdic += "^"; break;
-                        case 0x60: ValEbcdic += "_"; break;
+                        case 0x60: ValEbcdic += "-"; break;
                         case 0x61: ValEbcdic += "/"; break;
                         case 0x62: ValEbcdic += "Â"; break;
                         case 0x63: ValEbcdic += "Ä"; break;
                         case 0x64: ValEbcdic += "À"; break;
-                        case 0x65: ValEbcdic += "À"; break;
+                        case 0x65: ValEbcdic += "Á"; break;
                         case 0x66: ValEbcdic += "Ã"; break;
                         case 0x67: ValEbcdic += "Å"; break;
                         case 0x68: ValEbcdic += "Ç"; break;
@@ -332,8 +332,8 @@ namespace CaptureViewer.Object
                         case 0x7A: ValEbcdic += ":"; break;
                         case 0x7B: ValEbcdic += "#"; break;
                         case 0x7C: ValEbcdic += "@"; break;
-                        case 0x7D: ValEbcdic += "\""; break;
-                        case 0x7E: ValEbcdic += "+="; break;
+                        case 0x7D: ValEbcdic += "'"; break;
+                        case 0x7E: ValEbcdic += "="; break;
                         case 0x7F: ValEbcdic += "\""; break;
                         case 0x80: ValEbcdic += "Ø"; break;
                         case 0x81: ValEbcdic += "a"; break;
@@ -458,7 +458,7 @@ namespace CaptureViewer.Object
                         case 0xF9: ValEbcdic += "9"; break;
                         case 0xFA: ValEbcdic += "³"; break;
                         case 0xFB: ValEbcdic += "Û"; break;
-                        case 0xFC: ValEbcdic += "Û"; break;
+                        case 0xFC: ValEbcdic += "Ü"; break;
                         case 0xFD: ValEbcdic += "Ù"; break;
                         case 0xFE: ValEbcdic += "Ú"; break;
                         // Bytes with no mapping are shown as their hex value in parentheses, for
