@@ -3,6 +3,65 @@ namespace IniEditor.Core {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DstIniFile : global::System.Data.DataSet {
+        
+        private SECTIONSDataTable tableSECTIONS;
+        
+        private FIELDSDataTable tableFIELDS;
+        
+        private FILEDataTable tableFILE;
+        
+        private COMMENTAIRESDataTable tableCOMMENTAIRES;
+        
+        private global::System.Data.DataRelation relationSECTIONS_FIELDS;
+        
+        public DstIniFile() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        public SECTIONSDataTable SECTIONS { get { return this.tableSECTIONS; } }
+        
+        public FIELDSDataTable FIELDS { get { return this.tableFIELDS; } }
+        
+        public FILEDataTable FILE { get { return this.tableFILE; } }
+        
+        public COMMENTAIRESDataTable COMMENTAIRES { get { return this.tableCOMMENTAIRES; } }
+        
+        public override global::System.Data.DataSet Clone() {
+            DstIniFile cln = ((DstIniFile)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        internal void InitVars() {
+            this.tableSECTIONS = ((SECTIONSDataTable)(base.Tables["SECTIONS"]));
+            this.tableSECTIONS.InitVars();
+            this.tableFIELDS = ((FIELDSDataTable)(base.Tables["FIELDS"]));
+            this.tableFIELDS.InitVars();
+            this.tableFILE = ((FILEDataTable)(base.Tables["FILE"]));
+            this.tableFILE.InitVars();
+            this.tableCOMMENTAIRES = ((COMMENTAIRESDataTable)(base.Tables["COMMENTAIRES"]));
+            this.tableCOMMENTAIRES.InitVars();
+            this.relationSECTIONS_FIELDS = this.Relations["SECTIONS_FIELDS"];
+        }
+        
+        private void InitClass() {
+            this.DataSetName = "DstIniFile";
+            this.tableSECTIONS = new SECTIONSDataTable();
+            base.Tables.Add(this.tableSECTIONS);
+            this.tableFIELDS = new FIELDSDataTable();
+            base.Tables.Add(this.tableFIELDS);
+            this.tableFILE = new FILEDataTable();
+            base.Tables.Add(this.tableFILE);
+            this.tableCOMMENTAIRES = new COMMENTAIRESDataTable();
+            base.Tables.Add(this.tableCOMMENTAIRES);
+            this.relationSECTIONS_FIELDS = new global::System.Data.DataRelation("SECTIONS_FIELDS", new global::System.Data.DataColumn[] {
+                        this.tableSECTIONS.IdColumn}, new global::System.Data.DataColumn[] {
+                        this.tableFIELDS.IdSectionColumn}, false);
+            this.Relations.Add(this.relationSECTIONS_FIELDS);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -843,6 +902,559 @@ namespace IniEditor.Core {
                 get {
                     return this.columnHelpES04;
                 }
+            }
+        }
+        
+        public partial class SECTIONSDataTable : global::System.Data.TypedTableBase<SECTIONSRow> {
+            private global::System.Data.DataColumn columnId;
+            private global::System.Data.DataColumn columnName;
+            private global::System.Data.DataColumn columnDescriptionEN00;
+            private global::System.Data.DataColumn columnDescriptionEN01;
+            private global::System.Data.DataColumn columnDescriptionEN02;
+            private global::System.Data.DataColumn columnDescriptionEN03;
+            private global::System.Data.DataColumn columnDescriptionES00;
+            private global::System.Data.DataColumn columnDescriptionES01;
+            private global::System.Data.DataColumn columnDescriptionES02;
+            private global::System.Data.DataColumn columnDescriptionES03;
+            private global::System.Data.DataColumn columnDescriptionFR00;
+            private global::System.Data.DataColumn columnDescriptionFR01;
+            private global::System.Data.DataColumn columnDescriptionFR02;
+            private global::System.Data.DataColumn columnDescriptionFR03;
+            private global::System.Data.DataColumn columnDynamic;
+            private global::System.Data.DataColumn columnItemCountFieldName;
+            private global::System.Data.DataColumn columnItemIndexStart;
+            private global::System.Data.DataColumn columnItemMax;
+            private global::System.Data.DataColumn columnItemNew;
+            private global::System.Data.DataColumn columnItemDelete;
+            private global::System.Data.DataColumn columnFieldCount;
+            private global::System.Data.DataColumn columnDescriptionEN04;
+            private global::System.Data.DataColumn columnDescriptionEN05;
+            private global::System.Data.DataColumn columnDescriptionES04;
+            private global::System.Data.DataColumn columnDescriptionES05;
+            private global::System.Data.DataColumn columnDescriptionFR04;
+            private global::System.Data.DataColumn columnDescriptionFR05;
+            private global::System.Data.DataColumn columnDescriptionFR06;
+            private global::System.Data.DataColumn columnDescriptionFR07;
+            private global::System.Data.DataColumn columnDescriptionFR08;
+            private global::System.Data.DataColumn columnDescriptionFR09;
+            private global::System.Data.DataColumn columnDescriptionFR10;
+            private global::System.Data.DataColumn columnDescriptionEN06;
+            private global::System.Data.DataColumn columnDescriptionEN07;
+            private global::System.Data.DataColumn columnDescriptionEN08;
+            private global::System.Data.DataColumn columnDescriptionEN09;
+            private global::System.Data.DataColumn columnDescriptionEN10;
+            private global::System.Data.DataColumn columnDescriptionES06;
+            private global::System.Data.DataColumn columnDescriptionES07;
+            private global::System.Data.DataColumn columnDescriptionES08;
+            private global::System.Data.DataColumn columnDescriptionES09;
+            private global::System.Data.DataColumn columnDescriptionES10;
+            private SECTIONSRowChangeEventHandler rowChangingHandler;
+            private SECTIONSRowChangeEventHandler rowChangedHandler;
+            private SECTIONSRowChangeEventHandler rowDeletingHandler;
+            private SECTIONSRowChangeEventHandler rowDeletedHandler;
+            
+            public SECTIONSDataTable() {
+                this.TableName = "SECTIONS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            public global::System.Data.DataColumn IdColumn { get { return this.columnId; } }
+            public global::System.Data.DataColumn NameColumn { get { return this.columnName; } }
+            public global::System.Data.DataColumn DescriptionEN00Column { get { return this.columnDescriptionEN00; } }
+            public global::System.Data.DataColumn DescriptionEN01Column { get { return this.columnDescriptionEN01; } }
+            public global::System.Data.DataColumn DescriptionEN02Column { get { return this.columnDescriptionEN02; } }
+            public global::System.Data.DataColumn DescriptionEN03Column { get { return this.columnDescriptionEN03; } }
+            public global::System.Data.DataColumn DescriptionES00Column { get { return this.columnDescriptionES00; } }
+            public global::System.Data.DataColumn DescriptionES01Column { get { return this.columnDescriptionES01; } }
+            public global::System.Data.DataColumn DescriptionES02Column { get { return this.columnDescriptionES02; } }
+            public global::System.Data.DataColumn DescriptionES03Column { get { return this.columnDescriptionES03; } }
+            public global::System.Data.DataColumn DescriptionFR00Column { get { return this.columnDescriptionFR00; } }
+            public global::System.Data.DataColumn DescriptionFR01Column { get { return this.columnDescriptionFR01; } }
+            public global::System.Data.DataColumn DescriptionFR02Column { get { return this.columnDescriptionFR02; } }
+            public global::System.Data.DataColumn DescriptionFR03Column { get { return this.columnDescriptionFR03; } }
+            public global::System.Data.DataColumn DynamicColumn { get { return this.columnDynamic; } }
+            public global::System.Data.DataColumn ItemCountFieldNameColumn { get { return this.columnItemCountFieldName; } }
+            public global::System.Data.DataColumn ItemIndexStartColumn { get { return this.columnItemIndexStart; } }
+            public global::System.Data.DataColumn ItemMaxColumn { get { return this.columnItemMax; } }
+            public global::System.Data.DataColumn ItemNewColumn { get { return this.columnItemNew; } }
+            public global::System.Data.DataColumn ItemDeleteColumn { get { return this.columnItemDelete; } }
+            public global::System.Data.DataColumn FieldCountColumn { get { return this.columnFieldCount; } }
+            public global::System.Data.DataColumn DescriptionEN04Column { get { return this.columnDescriptionEN04; } }
+            public global::System.Data.DataColumn DescriptionEN05Column { get { return this.columnDescriptionEN05; } }
+            public global::System.Data.DataColumn DescriptionES04Column { get { return this.columnDescriptionES04; } }
+            public global::System.Data.DataColumn DescriptionES05Column { get { return this.columnDescriptionES05; } }
+            public global::System.Data.DataColumn DescriptionFR04Column { get { return this.columnDescriptionFR04; } }
+            public global::System.Data.DataColumn DescriptionFR05Column { get { return this.columnDescriptionFR05; } }
+            public global::System.Data.DataColumn DescriptionFR06Column { get { return this.columnDescriptionFR06; } }
+            public global::System.Data.DataColumn DescriptionFR07Column { get { return this.columnDescriptionFR07; } }
+            public global::System.Data.DataColumn DescriptionFR08Column { get { return this.columnDescriptionFR08; } }
+            public global::System.Data.DataColumn DescriptionFR09Column { get { return this.columnDescriptionFR09; } }
+            public global::System.Data.DataColumn DescriptionFR10Column { get { return this.columnDescriptionFR10; } }
+            public global::System.Data.DataColumn DescriptionEN06Column { get { return this.columnDescriptionEN06; } }
+            public global::System.Data.DataColumn DescriptionEN07Column { get { return this.columnDescriptionEN07; } }
+            public global::System.Data.DataColumn DescriptionEN08Column { get { return this.columnDescriptionEN08; } }
+            public global::System.Data.DataColumn DescriptionEN09Column { get { return this.columnDescriptionEN09; } }
+            public global::System.Data.DataColumn DescriptionEN10Column { get { return this.columnDescriptionEN10; } }
+            public global::System.Data.DataColumn DescriptionES06Column { get { return this.columnDescriptionES06; } }
+            public global::System.Data.DataColumn DescriptionES07Column { get { return this.columnDescriptionES07; } }
+            public global::System.Data.DataColumn DescriptionES08Column { get { return this.columnDescriptionES08; } }
+            public global::System.Data.DataColumn DescriptionES09Column { get { return this.columnDescriptionES09; } }
+            public global::System.Data.DataColumn DescriptionES10Column { get { return this.columnDescriptionES10; } }
+            
+            public void AddSECTIONSRow(SECTIONSRow row) {
+                this.Rows.Add(row);
+            }
+            
+            public SECTIONSRow FindById(int Id) {
+                return ((SECTIONSRow)(this.Rows.Find(new object[] {
+                            Id})));
+            }
+        }
+        
+        public partial class SECTIONSRow : global::System.Data.DataRow {
+            
+            internal SECTIONSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSECTIONS = ((SECTIONSDataTable)(this.Table));
+            }
+            
+            public int Id {
+                get {
+                    return ((int)(this[this.tableSECTIONS.IdColumn]));
+                }
+                set { this[this.tableSECTIONS.IdColumn] = value; }
+            }
+            
+            public string Name {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.NameColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.NameColumn] = value; }
+            }
+            
+            public string DescriptionEN00 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionEN00Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionEN00\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionEN00Column] = value; }
+            }
+            
+            public string DescriptionEN01 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionEN01Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionEN01\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionEN01Column] = value; }
+            }
+            
+            public string DescriptionEN02 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionEN02Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionEN02\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionEN02Column] = value; }
+            }
+            
+            public string DescriptionEN03 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionEN03Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionEN03\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionEN03Column] = value; }
+            }
+            
+            public string DescriptionES00 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionES00Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionES00\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionES00Column] = value; }
+            }
+            
+            public string DescriptionES01 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionES01Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionES01\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionES01Column] = value; }
+            }
+            
+            public string DescriptionES02 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionES02Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionES02\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionES02Column] = value; }
+            }
+            
+            public string DescriptionES03 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionES03Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionES03\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionES03Column] = value; }
+            }
+            
+            public string DescriptionFR00 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionFR00Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionFR00\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionFR00Column] = value; }
+            }
+            
+            public string DescriptionFR01 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionFR01Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionFR01\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionFR01Column] = value; }
+            }
+            
+            public string DescriptionFR02 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionFR02Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionFR02\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionFR02Column] = value; }
+            }
+            
+            public string DescriptionFR03 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionFR03Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionFR03\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionFR03Column] = value; }
+            }
+            
+            public bool Dynamic {
+                get {
+                    try { return ((bool)(this[this.tableSECTIONS.DynamicColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'Dynamic\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DynamicColumn] = value; }
+            }
+            
+            public string ItemCountFieldName {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.ItemCountFieldNameColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'ItemCountFieldName\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.ItemCountFieldNameColumn] = value; }
+            }
+            
+            public int ItemIndexStart {
+                get {
+                    try { return ((int)(this[this.tableSECTIONS.ItemIndexStartColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'ItemIndexStart\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.ItemIndexStartColumn] = value; }
+            }
+            
+            public int ItemMax {
+                get {
+                    try { return ((int)(this[this.tableSECTIONS.ItemMaxColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'ItemMax\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.ItemMaxColumn] = value; }
+            }
+            
+            public bool ItemNew {
+                get {
+                    try { return ((bool)(this[this.tableSECTIONS.ItemNewColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'ItemNew\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.ItemNewColumn] = value; }
+            }
+            
+            public bool ItemDelete {
+                get {
+                    try { return ((bool)(this[this.tableSECTIONS.ItemDeleteColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'ItemDelete\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.ItemDeleteColumn] = value; }
+            }
+            
+            public int FieldCount {
+                get {
+                    try { return ((int)(this[this.tableSECTIONS.FieldCountColumn])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'FieldCount\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.FieldCountColumn] = value; }
+            }
+            
+            public string DescriptionEN04 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionEN04Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionEN04\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionEN04Column] = value; }
+            }
+            
+            public string DescriptionEN05 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionEN05Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionEN05\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionEN05Column] = value; }
+            }
+            
+            public string DescriptionES04 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionES04Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionES04\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionES04Column] = value; }
+            }
+            
+            public string DescriptionES05 {
+                get {
+                    try { return ((string)(this[this.tableSECTIONS.DescriptionES05Column])); }
+                    catch (global::System.InvalidCastException e) { throw new global::System.Data.StrongTypingException("The value for column \'DescriptionES05\' in table \'SECTIONS\' is DBNull.", e); }
+                }
+                set { this[this.tableSECTIONS.DescriptionES05Column] = value; }
+            }
+        }
+        
+        public partial class FIELDSDataTable : global::System.Data.TypedTableBase<FIELDSRow> {
+            public global::System.Data.DataColumn HelpES05Column { get { return this.columnHelpES05; } }
+            public global::System.Data.DataColumn HelpFR04Column { get { return this.columnHelpFR04; } }
+            public global::System.Data.DataColumn HelpFR05Column { get { return this.columnHelpFR05; } }
+            public global::System.Data.DataColumn SectionNameColumn { get { return this.columnSectionName; } }
+            public global::System.Data.DataColumn HelpEN06Column { get { return this.columnHelpEN06; } }
+            public global::System.Data.DataColumn HelpEN07Column { get { return this.columnHelpEN07; } }
+            public global::System.Data.DataColumn HelpEN08Column { get { return this.columnHelpEN08; } }
+            public global::System.Data.DataColumn HelpEN09Column { get { return this.columnHelpEN09; } }
+            public global::System.Data.DataColumn HelpEN10Column { get { return this.columnHelpEN10; } }
+            public global::System.Data.DataColumn HelpFR06Column { get { return this.columnHelpFR06; } }
+            public global::System.Data.DataColumn HelpFR07Column { get { return this.columnHelpFR07; } }
+            public global::System.Data.DataColumn HelpFR08Column { get { return this.columnHelpFR08; } }
+            public global::System.Data.DataColumn HelpFR09Column { get { return this.columnHelpFR09; } }
+            public global::System.Data.DataColumn HelpFR10Column { get { return this.columnHelpFR10; } }
+            public global::System.Data.DataColumn HelpES06Column { get { return this.columnHelpES06; } }
+            public global::System.Data.DataColumn HelpES07Column { get { return this.columnHelpES07; } }
+            public global::System.Data.DataColumn HelpES08Column { get { return this.columnHelpES08; } }
+            public global::System.Data.DataColumn HelpES09Column { get { return this.columnHelpES09; } }
+            public global::System.Data.DataColumn HelpES10Column { get { return this.columnHelpES10; } }
+            public global::System.Data.DataColumn DescriptionEN06Column { get { return this.columnDescriptionEN06; } }
+            public global::System.Data.DataColumn DescriptionEN07Column { get { return this.columnDescriptionEN07; } }
+            public global::System.Data.DataColumn DescriptionEN08Column { get { return this.columnDescriptionEN08; } }
+            public global::System.Data.DataColumn DescriptionEN09Column { get { return this.columnDescriptionEN09; } }
+            public global::System.Data.DataColumn DescriptionEN10Column { get { return this.columnDescriptionEN10; } }
+            public global::System.Data.DataColumn DescriptionES06Column { get { return this.columnDescriptionES06; } }
+            public global::System.Data.DataColumn DescriptionES07Column { get { return this.columnDescriptionES07; } }
+            public global::System.Data.DataColumn DescriptionES08Column { get { return this.columnDescriptionES08; } }
+            public global::System.Data.DataColumn DescriptionES09Column { get { return this.columnDescriptionES09; } }
+            public global::System.Data.DataColumn DescriptionES10Column { get { return this.columnDescriptionES10; } }
+            public global::System.Data.DataColumn DescriptionFR06Column { get { return this.columnDescriptionFR06; } }
+            public global::System.Data.DataColumn DescriptionFR07Column { get { return this.columnDescriptionFR07; } }
+            public global::System.Data.DataColumn DescriptionFR08Column { get { return this.columnDescriptionFR08; } }
+            public global::System.Data.DataColumn DescriptionFR09Column { get { return this.columnDescriptionFR09; } }
+            public global::System.Data.DataColumn DescriptionFR10Column { get { return this.columnDescriptionFR10; } }
+            public global::System.Data.DataColumn HelpES11Column { get { return this.columnHelpES11; } }
+            public global::System.Data.DataColumn HelpES12Column { get { return this.columnHelpES12; } }
+            public global::System.Data.DataColumn HelpES13Column { get { return this.columnHelpES13; } }
+            public global::System.Data.DataColumn HelpES14Column { get { return this.columnHelpES14; } }
+            public global::System.Data.DataColumn HelpES15Column { get { return this.columnHelpES15; } }
+            public global::System.Data.DataColumn HelpFR11Column { get { return this.columnHelpFR11; } }
+            public global::System.Data.DataColumn HelpFR12Column { get { return this.columnHelpFR12; } }
+            public global::System.Data.DataColumn HelpFR13Column { get { return this.columnHelpFR13; } }
+            public global::System.Data.DataColumn HelpFR14Column { get { return this.columnHelpFR14; } }
+            public global::System.Data.DataColumn HelpFR15Column { get { return this.columnHelpFR15; } }
+            public global::System.Data.DataColumn HelpEN11Column { get { return this.columnHelpEN11; } }
+            public global::System.Data.DataColumn HelpEN12Column { get { return this.columnHelpEN12; } }
+            public global::System.Data.DataColumn HelpEN13Column { get { return this.columnHelpEN13; } }
+            public global::System.Data.DataColumn HelpEN14Column { get { return this.columnHelpEN14; } }
+            public global::System.Data.DataColumn HelpEN15Column { get { return this.columnHelpEN15; } }
+            
+            public void AddFIELDSRow(FIELDSRow row) {
+                this.Rows.Add(row);
+            }
+            
+            internal void InitVars() {
+                this.columnId = base.Columns["Id"];
+                this.columnIdSection = base.Columns["IdSection"];
+                this.columnName = base.Columns["Name"];
+                this.columnDescriptionEN00 = base.Columns["DescriptionEN00"];
+                this.columnDescriptionEN01 = base.Columns["DescriptionEN01"];
+                this.columnDescriptionEN02 = base.Columns["DescriptionEN02"];
+                this.columnDescriptionEN03 = base.Columns["DescriptionEN03"];
+                this.columnDescriptionES00 = base.Columns["DescriptionES00"];
+                this.columnDescriptionES01 = base.Columns["DescriptionES01"];
+                this.columnDescriptionES02 = base.Columns["DescriptionES02"];
+                this.columnDescriptionES03 = base.Columns["DescriptionES03"];
+                this.columnDescriptionFR00 = base.Columns["DescriptionFR00"];
+                this.columnDescriptionFR01 = base.Columns["DescriptionFR01"];
+                this.columnDescriptionFR02 = base.Columns["DescriptionFR02"];
+                this.columnDescriptionFR03 = base.Columns["DescriptionFR03"];
+                this.columnInputType = base.Columns["InputType"];
+                this.columnValidation = base.Columns["Validation"];
+                this.columnMin = base.Columns["Min"];
+                this.columnMax = base.Columns["Max"];
+                this.columnValues = base.Columns["Values"];
+                this.columnDispValues = base.Columns["DispValues"];
+                this.columnMandatory = base.Columns["Mandatory"];
+                this.columnDefaultValue = base.Columns["DefaultValue"];
+                this.columnHelpEN00 = base.Columns["HelpEN00"];
+                this.columnHelpEN01 = base.Columns["HelpEN01"];
+                this.columnHelpEN02 = base.Columns["HelpEN02"];
+                this.columnHelpEN03 = base.Columns["HelpEN03"];
+                this.columnHelpES00 = base.Columns["HelpES00"];
+                this.columnHelpES01 = base.Columns["HelpES01"];
+                this.columnHelpES02 = base.Columns["HelpES02"];
+                this.columnHelpES03 = base.Columns["HelpES03"];
+                this.columnHelpFR00 = base.Columns["HelpFR00"];
+                this.columnHelpFR01 = base.Columns["HelpFR01"];
+                this.columnHelpFR02 = base.Columns["HelpFR02"];
+                this.columnHelpFR03 = base.Columns["HelpFR03"];
+                this.columnAutoRecord = base.Columns["AutoRecord"];
+                this.columnHiddenField = base.Columns["HiddenField"];
+                this.columnDescriptionEN04 = base.Columns["DescriptionEN04"];
+                this.columnDescriptionEN05 = base.Columns["DescriptionEN05"];
+                this.columnDescriptionES04 = base.Columns["DescriptionES04"];
+                this.columnDescriptionES05 = base.Columns["DescriptionES05"];
+                this.columnDescriptionFR04 = base.Columns["DescriptionFR04"];
+                this.columnDescriptionFR05 = base.Columns["DescriptionFR05"];
+                this.columnHelpEN04 = base.Columns["HelpEN04"];
+                this.columnHelpEN05 = base.Columns["HelpEN05"];
+                this.columnHelpES04 = base.Columns["HelpES04"];
+                this.columnHelpES05 = base.Columns["HelpES05"];
+                this.columnHelpFR04 = base.Columns["HelpFR04"];
+                this.columnHelpFR05 = base.Columns["HelpFR05"];
+                this.columnSectionName = base.Columns["SectionName"];
+                this.columnHelpEN06 = base.Columns["HelpEN06"];
+                this.columnHelpEN07 = base.Columns["HelpEN07"];
+                this.columnHelpEN08 = base.Columns["HelpEN08"];
+                this.columnHelpEN09 = base.Columns["HelpEN09"];
+                this.columnHelpEN10 = base.Columns["HelpEN10"];
+                this.columnHelpFR06 = base.Columns["HelpFR06"];
+                this.columnHelpFR07 = base.Columns["HelpFR07"];
+                this.columnHelpFR08 = base.Columns["HelpFR08"];
+                this.columnHelpFR09 = base.Columns["HelpFR09"];
+                this.columnHelpFR10 = base.Columns["HelpFR10"];
+                this.columnHelpES06 = base.Columns["HelpES06"];
+                this.columnHelpES07 = base.Columns["HelpES07"];
+                this.columnHelpES08 = base.Columns["HelpES08"];
+                this.columnHelpES09 = base.Columns["HelpES09"];
+                this.columnHelpES10 = base.Columns["HelpES10"];
+                this.columnDescriptionEN06 = base.Columns["DescriptionEN06"];
+                this.columnDescriptionEN07 = base.Columns["DescriptionEN07"];
+                this.columnDescriptionEN08 = base.Columns["DescriptionEN08"];
+                this.columnDescriptionEN09 = base.Columns["DescriptionEN09"];
+                this.columnDescriptionEN10 = base.Columns["DescriptionEN10"];
+                this.columnDescriptionES06 = base.Columns["DescriptionES06"];
+                this.columnDescriptionES07 = base.Columns["DescriptionES07"];
+                this.columnDescriptionES08 = base.Columns["DescriptionES08"];
+                this.columnDescriptionES09 = base.Columns["DescriptionES09"];
+                this.columnDescriptionES10 = base.Columns["DescriptionES10"];
+                this.columnDescriptionFR06 = base.Columns["DescriptionFR06"];
+                this.columnDescriptionFR07 = base.Columns["DescriptionFR07"];
+                this.columnDescriptionFR08 = base.Columns["DescriptionFR08"];
+                this.columnDescriptionFR09 = base.Columns["DescriptionFR09"];
+                this.columnDescriptionFR10 = base.Columns["DescriptionFR10"];
+                this.columnHelpES11 = base.Columns["HelpES11"];
+                this.columnHelpES12 = base.Columns["HelpES12"];
+                this.columnHelpES13 = base.Columns["HelpES13"];
+                this.columnHelpES14 = base.Columns["HelpES14"];
+                this.columnHelpES15 = base.Columns["HelpES15"];
+                this.columnHelpFR11 = base.Columns["HelpFR11"];
+                this.columnHelpFR12 = base.Columns["HelpFR12"];
+                this.columnHelpFR13 = base.Columns["HelpFR13"];
+                this.columnHelpFR14 = base.Columns["HelpFR14"];
+                this.columnHelpFR15 = base.Columns["HelpFR15"];
+                this.columnHelpEN11 = base.Columns["HelpEN11"];
+                this.columnHelpEN12 = base.Columns["HelpEN12"];
+                this.columnHelpEN13 = base.Columns["HelpEN13"];
+                this.columnHelpEN14 = base.Columns["HelpEN14"];
+                this.columnHelpEN15 = base.Columns["HelpEN15"];
+            }
+        }
+        
+        public partial class FILEDataTable : global::System.Data.TypedTableBase<FILERow> {
+            
+            public FILERow NewFILERow() {
+                return ((FILERow)(this.NewRow()));
+            }
+            
+            private void InitClass() {
+                this.columnFilename = new global::System.Data.DataColumn("Filename", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFilename);
+                this.columnNew = new global::System.Data.DataColumn("New", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNew);
+                this.columnSectionCount = new global::System.Data.DataColumn("SectionCount", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSectionCount);
+                this.columnCodage = new global::System.Data.DataColumn("Codage", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCodage);
+                this.columnLanguage = new global::System.Data.DataColumn("Language", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLanguage);
+                this.columnSuffixEN = new global::System.Data.DataColumn("SuffixEN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuffixEN);
+                this.columnSuffixES = new global::System.Data.DataColumn("SuffixES", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuffixES);
+                this.columnSuffixFR = new global::System.Data.DataColumn("SuffixFR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSuffixFR);
+                this.columnProduct = new global::System.Data.DataColumn("Product", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProduct);
+                this.columnVersion = new global::System.Data.DataColumn("Version", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVersion);
+                this.columnDeployPath = new global::System.Data.DataColumn("DeployPath", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDeployPath);
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FILERow(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(FILERow);
+            }
+        }
+
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class COMMENTAIRESDataTable : global::System.Data.TypedTableBase<COMMENTAIRESRow> {
+            
+            private global::System.Data.DataColumn columnCommentaire;
+            
+            public COMMENTAIRESDataTable() {
+                this.TableName = "COMMENTAIRES";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            public global::System.Data.DataColumn CommentaireColumn { get { return this.columnCommentaire; } }
+            
+            public void AddCOMMENTAIRESRow(COMMENTAIRESRow row) {
+                this.Rows.Add(row);
+            }
+            
+            public COMMENTAIRESRow NewCOMMENTAIRESRow() {
+                return ((COMMENTAIRESRow)(this.NewRow()));
+            }
+            
+            internal void InitVars() {
+                this.columnCommentaire = base.Columns["Commentaire"];
+            }
+            
+            private void InitClass() {
+                this.columnCommentaire = new global::System.Data.DataColumn("Commentaire", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCommentaire);
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new COMMENTAIRESRow(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(COMMENTAIRESRow);
             }
         }
     }

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 
-using ExceptionMessageBox = Microsoft.ExceptionMessageBox.ExceptionMessageBox;
+using ExceptionMessageBox = Microsoft.SqlServer.MessageBox.ExceptionMessageBox;
 using Dictionnaire;
 using IniEditor.Core.GUI;
 namespace IniEditor.Core.GUI

@@ -1062,7 +1062,8 @@ namespace IniEditor.Core.Services
                             // Validation codes are split on ',' and kept upper-case.
                             // ValidationDsgn lists each code with its label, e.g. "digit,upper"
                             // gives "DIGIT: …; UPPER: …; ". For a regular-expression field, the
-                            // text only goes into ValidationDsgn. Without a Validation, FULL is
+                            // pattern is kept as is in Validation and shown in ValidationDsgn,
+                            // and SaveField matches against it. Without a Validation, FULL is
                             // stored, which SaveField accepts without character checks.
                             if (!rowsField[i].IsValidationNull() && !rowsField[i].IsInputTypeNull() && rowsField[i].InputType.ToUpper() != EnumInputType.RE.Code.ToUpper())
                             {
@@ -1079,6 +1080,7 @@ namespace IniEditor.Core.Services
                                      rowsField[i].InputType.ToUpper() == EnumInputType.RE.Code.ToUpper())
                             {
                                 newField.ValidationDsgn = EnumInputType.RE.Libelle + " : " + rowsField[i].Validation;
+                                newField.Validation = rowsField[i].Validation;
                             }
                             else
                             {
@@ -1522,6 +1524,7 @@ namespace IniEditor.Core.Services
                                                              rowsField[j].InputType.ToUpper() == EnumInputType.RE.Code.ToUpper())
                                                     {
                                                         newField.ValidationDsgn = EnumInputType.RE.Libelle + " : " + rowsField[j].Validation;
+                                                        newField.Validation = rowsField[j].Validation;
                                                     }
                                                     else
                                                     {
@@ -1836,6 +1839,7 @@ namespace IniEditor.Core.Services
                                      rowIniField.InputType.ToUpper() == EnumInputType.RE.Code.ToUpper())
                             {
                                 newField.ValidationDsgn = EnumInputType.RE.Libelle + " : " + rowIniField.Validation;
+                                newField.Validation = rowIniField.Validation;
                             }
                             else
                             {
@@ -2292,14 +2296,123 @@ namespace IniEditor.Core.Services
             return dstDsgn;
         }
 
+        /// <summary>
+        /// Méthode permettant de reconstruire le DataSet du fichier .ini à partir du design
+        /// </summary>
+        /// <param name="p_DstDsgn"></param>
+        /// <returns></returns>
         public DstIniFile DesignToMetierIni(DstIniDesign p_DstDsgn)
         {
-            return null;
+            // The reverse of MetierToDesign: comments, sections and each field's description come
+            // back. Group instances (rows with an IdDynamic) are values and stay on the cfg side;
+            // a template row takes back its place, Id -1 giving field 0 and -2 field 1. Joined
+            // texts are cut back into numbered lines, and a field without limits gets the Int32
+            // sentinels, as FileIniToMetier gives it.
+            DstIniFile dstIni = null;
+            DstIniFile.SECTIONSRow rowSection = null;
+            DstIniFile.FIELDSRow rowField = null;
+            DstIniFile.COMMENTAIRESRow rowComment = null;
+            try
+            {
+                dstIni = new DstIniFile();
+                foreach (DstIniDesign.COMMENTAIRESRow rowDsgnComment in p_DstDsgn.COMMENTAIRES)
+                {
+                    rowComment = dstIni.COMMENTAIRES.NewCOMMENTAIRESRow();
+                    rowComment.Commentaire = rowDsgnComment.Commentaire;
+                    dstIni.COMMENTAIRES.AddCOMMENTAIRESRow(rowComment);
+                }
+                foreach (DstIniDesign.SECTIONSRow rowDsgnSection in p_DstDsgn.SECTIONS)
+                {
+                    rowSection = dstIni.SECTIONS.NewSECTIONSRow();
+                    rowSection.Id = rowDsgnSection.Id;
+                    rowSection["Name"] = rowDsgnSection["Name"];
+                    rowSection["Dynamic"] = rowDsgnSection["Dynamic"];
+                    rowSection["FieldCount"] = rowDsgnSection["FieldCount"];
+                    rowSection["ItemCountFieldName"] = rowDsgnSection["ItemFieldCountName"];
+                    rowSection["ItemIndexStart"] = rowDsgnSection["ItemStartIndex"];
+                    rowSection["ItemMax"] = rowDsgnSection["ItemMax"];
+                    rowSection["ItemNew"] = rowDsgnSection["ItemAdd"];
+                    rowSection["ItemDelete"] = rowDsgnSection["ItemDelete"];
+                    DecoupeLignes(rowSection, "DescriptionEN", rowDsgnSection["DescriptionEN"]);
+                    DecoupeLignes(rowSection, "DescriptionES", rowDsgnSection["DescriptionES"]);
+                    DecoupeLignes(rowSection, "DescriptionFR", rowDsgnSection["DescriptionFR"]);
+                    dstIni.SECTIONS.AddSECTIONSRow(rowSection);
+                }
+                foreach (DstIniDesign.FIELDSRow rowDsgnField in p_DstDsgn.FIELDS)
+                {
+                    if (!rowDsgnField.IsIdDynamicNull())
+                        continue;
+                    rowField = dstIni.FIELDS.NewFIELDSRow();
+                    rowField.Id = rowDsgnField.Id < 0 ? -1 - rowDsgnField.Id : rowDsgnField.Id;
+                    rowField.IdSection = rowDsgnField.IdSection;
+                    rowSection = dstIni.SECTIONS.FindById(rowField.IdSection);
+                    if (rowSection != null)
+                        rowField["SectionName"] = rowSection["Name"];
+                    rowField["Name"] = rowDsgnField["Name"];
+                    rowField["InputType"] = rowDsgnField["InputType"];
+                    rowField["Validation"] = rowDsgnField["Validation"];
+                    rowField["Values"] = rowDsgnField["ValuesField"];
+                    rowField["DispValues"] = rowDsgnField["DisplayValues"];
+                    rowField["Mandatory"] = rowDsgnField["Mandatory"];
+                    rowField["DefaultValue"] = rowDsgnField["DefaultValue"];
+                    rowField.Min = rowDsgnField.IsMinNull() ? MIN_VALUE : rowDsgnField.Min;
+                    rowField.Max = rowDsgnField.IsMaxNull() ? MAX_VALUE : rowDsgnField.Max;
+                    DecoupeLignes(rowField, "DescriptionEN", rowDsgnField["DescriptionEN"]);
+                    DecoupeLignes(rowField, "DescriptionES", rowDsgnField["DescriptionES"]);
+                    DecoupeLignes(rowField, "DescriptionFR", rowDsgnField["DescriptionFR"]);
+                    DecoupeLignes(rowField, "HelpEN", rowDsgnField["HelpEN"]);
+                    DecoupeLignes(rowField, "HelpES", rowDsgnField["HelpES"]);
+                    DecoupeLignes(rowField, "HelpFR", rowDsgnField["HelpFR"]);
+                    dstIni.FIELDS.AddFIELDSRow(rowField);
+                }
+            }
+            catch (System.Exception e)
+            {
+                System.Windows.Forms.MessageBox.Show("DesignToMetierIni : " + e.Message, Dictionnaire.Dictionnaire.Traduire("INI_ERR_INI", _Langue));
+            }
+            return dstIni;
         }
 
+        /// <summary>
+        /// Méthode permettant de reconstruire le DataSet du fichier .cfg à partir du design
+        /// </summary>
+        /// <param name="p_DstDsgn"></param>
+        /// <returns></returns>
         public DstCfgFile DesignToMetierCfg(DstIniDesign p_DstDsgn)
         {
-            return null;
+            // Holds what MetierToCfgFile writes, in the same order: the comments first, as rows
+            // without SECTION (which the lookups skip), then for each section the count line of a
+            // dynamic section (ItemFieldCountName without quotes = CountDynamic) and its fields
+            // as Name=Value, a null value giving "". Template rows, with negative Ids, are left
+            // out.
+            DstCfgFile dstCfg = null;
+            try
+            {
+                dstCfg = new DstCfgFile();
+                foreach (DstIniDesign.COMMENTAIRESRow rowComment in p_DstDsgn.COMMENTAIRES)
+                {
+                    AjouteLigneCfg(dstCfg, null, rowComment.Commentaire, "");
+                }
+                foreach (DstIniDesign.SECTIONSRow rowSect in p_DstDsgn.SECTIONS)
+                {
+                    if (rowSect.Dynamic)
+                    {
+                        AjouteLigneCfg(dstCfg, rowSect.Name, rowSect.ItemFieldCountName.Replace("\"", ""), rowSect.CountDynamic.ToString());
+                    }
+                    foreach (DstIniDesign.FIELDSRow rowField in rowSect.GetFIELDSRows())
+                    {
+                        if (rowField.Id >= 0)
+                        {
+                            AjouteLigneCfg(dstCfg, rowSect.Name, rowField.Name, rowField.IsValueNull() ? "" : rowField.Value);
+                        }
+                    }
+                }
+            }
+            catch (System.Exception e)
+            {
+                System.Windows.Forms.MessageBox.Show("DesignToMetierCfg : " + e.Message, Dictionnaire.Dictionnaire.Traduire("INI_ERR_INI", _Langue));
+            }
+            return dstCfg;
         }
 
         /// <summary>
@@ -2308,6 +2421,7 @@ namespace IniEditor.Core.Services
         /// <returns></returns>
         public DstIniDesign Design()
         {
+            _dstDsgn = new DstIniDesign();
             return _dstDsgn;
         }
 
@@ -2450,8 +2564,8 @@ namespace IniEditor.Core.Services
                             p_DstDsgn.FIELDS.AddFIELDSRow(newRowField);
                         }
                     }
+                    p_RowSection.CountDynamic = p_RowSection.CountDynamic + 1;
                 }
-                p_RowSection.CountDynamic = p_RowSection.CountDynamic + 1;
             }
             catch (System.Exception)
             {
@@ -2590,12 +2704,12 @@ namespace IniEditor.Core.Services
                     result = EnumSaveFieldResult.INI_OK;
                 }
                 // verification d'un REGEX particulier pour le champ
-                if (result != EnumSaveFieldResult.INI_OK && (p_Row.InputType.Equals(EnumInputType.RE.Code)) && !p_Row.IsDefaultValueNull())
+                if (result != EnumSaveFieldResult.INI_OK && (p_Row.InputType.Equals(EnumInputType.RE.Code)) && !p_Row.IsValidationNull())
                 {
-                    // For RE fields the pattern is taken from DefaultValue. IsMatch succeeds on a
+                    // For RE fields the pattern is taken from Validation. IsMatch succeeds on a
                     // match anywhere in the value, so the pattern needs ^ and $ to cover the whole
                     // value. An invalid pattern throws and ends in INI_ERR_EXCEPTION.
-                    monRegex = new Regex(p_Row.DefaultValue);
+                    monRegex = new Regex(p_Row.Validation);
                     if (!monRegex.IsMatch(p_Valeur))
                     {
                         p_Row.IsValid = false;
@@ -2762,6 +2876,43 @@ namespace IniEditor.Core.Services
             catch (System.Exception)
             {
             }
+        }
+
+        /// <summary>
+        /// Découpe un texte joint par MetierToDesign en lignes numérotées : "A\nB\n" donne
+        /// p_Colonne00 = "A" et p_Colonne01 = "B". Un texte nul ne remplit rien.
+        /// </summary>
+        /// <param name="p_Row"></param>
+        /// <param name="p_Colonne"></param>
+        /// <param name="p_Texte"></param>
+        private void DecoupeLignes(DataRow p_Row, String p_Colonne, Object p_Texte)
+        {
+            String[] lignes = null;
+            if (p_Texte is String)
+            {
+                // Each line ends with '\n', so the last item of the split is empty and left out.
+                lignes = ((String)p_Texte).Split('\n');
+                for (int i = 0; i < lignes.Length - 1; i++)
+                {
+                    p_Row[p_Colonne + i.ToString("00")] = lignes[i];
+                }
+            }
+        }
+
+        /// <summary>
+        /// Ajoute une ligne section/clé/valeur au DataSet du fichier .cfg
+        /// </summary>
+        /// <param name="p_DstCfg"></param>
+        /// <param name="p_Section"></param>
+        /// <param name="p_Key"></param>
+        /// <param name="p_Value"></param>
+        private void AjouteLigneCfg(DstCfgFile p_DstCfg, String p_Section, String p_Key, String p_Value)
+        {
+            DstCfgFile.FIELDSRow rowField = p_DstCfg.FIELDS.NewFIELDSRow();
+            rowField.SECTION = p_Section;
+            rowField.Key = p_Key;
+            rowField.Value = p_Value;
+            p_DstCfg.FIELDS.AddFIELDSRow(rowField);
         }
 
         /// <summary>
