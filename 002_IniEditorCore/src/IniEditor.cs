@@ -109,6 +109,7 @@ namespace IniEditor.Core
             // Start replaces the control and datasets built in the constructor; OpenFile later
             // swaps in the control the host passes.
             _ctlMain = new ctlMain(_Language);
+            _ctlMain.ModifChamp += new EventHandler(ctl_ModifChamp);
             _DstCfg = new DstCfgFile();
             _DstIni = new DstIniFile();
             _DstDsgn = new DstIniDesign();
@@ -139,9 +140,11 @@ namespace IniEditor.Core
                 {
                     // OpenExisting throws when no such mutex exists, so the catch block below is
                     // the normal path where nobody else holds this file. Success here means
-                    // another instance has it open, and nothing is loaded.
-                    Mutex.OpenExisting(nom);
+                    // another instance has it open, and nothing is loaded. The handle opened here
+                    // is closed at once, or it would keep the name alive after the owner's Close.
+                    Mutex.OpenExisting(nom).Close();
                     MessageBox.Show("Ce fichier est deja ouvert avec IniEditor");
+                    return false;
                 }
                 catch
                 {

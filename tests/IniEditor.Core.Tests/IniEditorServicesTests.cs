@@ -17,6 +17,7 @@ namespace IniEditor.Core.Tests
     /// IniEditorServices sur Data/device.ini (description) et Data/device.cfg (valeurs), copiés
     /// dans un dossier temporaire par test.
     /// </summary>
+    [Collection("IniEditor")]
     public class IniEditorServicesTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "IniEditorTests_" + Guid.NewGuid().ToString("N"));

@@ -1119,8 +1119,10 @@ namespace IniEditor.Core.GUI
                     this.cbSaisie.SelectedValue = _RowSelField.DefaultValue;
                 }
                 // The default is written straight to the row, without going through
-                // IniService.SaveField.
+                // IniService.SaveField; the display text of the old value is dropped, so the tree
+                // shows the default itself.
                 _RowSelField.Value = _RowSelField.DefaultValue;
+                _RowSelField["ValueDsgn"] = DBNull.Value;
 
                 //On incrémente le nombre de modification sur la section
                 _RowSelSection.NbModif++;
@@ -1865,8 +1867,10 @@ namespace IniEditor.Core.GUI
             // 
             this.cbSaisie.BackColor = System.Drawing.Color.White;
             this.cbSaisie.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pARAMBindingSource, "Value", true));
-            this.cbSaisie.DataSource = this.dstParamCombo1;
-            this.cbSaisie.DisplayMember = "PARAM.Display";
+            // La table PARAM elle-même : sous Mono, un chemin « PARAM.Display » sur le DataSet
+            // n'est pas suivi et la liste ne montre que le DataSet.
+            this.cbSaisie.DataSource = this.dstParamCombo1.PARAM;
+            this.cbSaisie.DisplayMember = "Display";
             this.cbSaisie.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSaisie.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.cbSaisie.FormattingEnabled = true;
@@ -1874,7 +1878,7 @@ namespace IniEditor.Core.GUI
             this.cbSaisie.Name = "cbSaisie";
             this.cbSaisie.Size = new System.Drawing.Size(235, 21);
             this.cbSaisie.TabIndex = 8;
-            this.cbSaisie.ValueMember = "PARAM.ValueCtl";
+            this.cbSaisie.ValueMember = "ValueCtl";
             this.cbSaisie.Visible = false;
             this.cbSaisie.SelectedIndexChanged += new System.EventHandler(this.cbSaisie_SelectedIndexChanged);
             this.cbSaisie.Leave += new System.EventHandler(this.cbSaisie_Leave);
