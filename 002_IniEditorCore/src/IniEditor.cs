@@ -19,10 +19,9 @@ namespace IniEditor.Core
     public class IniEditor : IIniEditor, IToolsPlugIn
     {
         /// <summary>
-        /// Static, so every instance in the process shares one mutex field, while _isSet is tracked
-        /// per instance.
+        /// One mutex per instance, like _isSet, so each editor releases the file it opened.
         /// </summary>
-        static Mutex _m = null;
+        Mutex _m = null;
         Boolean _isSet = false;
 
         #region Propriétés
@@ -150,9 +149,15 @@ namespace IniEditor.Core
                 {
 
                     // Created as initially owned by this thread; _isSet records that ownership so
-                    // ReleaseMutex is called once, from Close, SaveFile or Deploy.
-                    _m = new Mutex(true, nom);
-                    _isSet = true;
+                    // ReleaseMutex is called once, from Close. When another instance created the
+                    // mutex in the meantime, this one does not own it and the file is refused.
+                    _m = new Mutex(true, nom, out _isSet);
+                    if (!_isSet)
+                    {
+                        _m.Close();
+                        MessageBox.Show("Ce fichier est deja ouvert avec IniEditor");
+                        return false;
+                    }
 
                     if (_FileCfgW != null)
                     {
@@ -203,8 +208,10 @@ namespace IniEditor.Core
 
                     _EncodageIni = ObtientENcoding(p_FileName);
                     // p_ctl must be a ctlMain, otherwise the cast throws and the generic handler
-                    // shows the error.
+                    // shows the error. Its ModifChamp is subscribed once, whichever control it is.
                     _ctlMain = (ctlMain)p_ctl;
+                    _ctlMain.ModifChamp -= new EventHandler(ctl_ModifChamp);
+                    _ctlMain.ModifChamp += new EventHandler(ctl_ModifChamp);
 
                     if (_DstIni != null)
                     {
@@ -234,7 +241,7 @@ namespace IniEditor.Core
 
                         }
 
-                        _FileCfgW.Create();
+                        _FileCfgW.Create().Close();
                         OnNewFile();
                     }
                     else if (_FileCfg != null && _FileCfg.Exists == true)
@@ -337,14 +344,7 @@ namespace IniEditor.Core
             catch (Exception e)
             {
                  string s= e.Message;
-                // Releasing here lets the same file be opened again after a failed save.
-                if (_isSet)
-                {
-                    _isSet = false;
-                    _m.ReleaseMutex();
-                    _m.Close();
-                }
-
+                // The file stays open in this editor, so it stays locked until Close.
                 return false;
             }
         }
@@ -415,6 +415,9 @@ namespace IniEditor.Core
             catch (Exception e)
             {
               string m=  e.Message;
+                // The working copy is kept; the user is told that the edits did not reach the
+                // file.
+                MessageBox.Show("Close :" + e.Message, Dictionnaire.Dictionnaire.Traduire("INI_ERR_INI", _Language));
             }
             finally
             {
@@ -479,12 +482,6 @@ namespace IniEditor.Core
             catch (Exception e)
             {
                string m= e.Message;
-                if (_isSet)
-                {
-                    _isSet = false;
-                    _m.ReleaseMutex();
-                    _m.Close();
-                }
                 return false;
             }
 
@@ -513,7 +510,7 @@ namespace IniEditor.Core
                     if (bom[0] == 0xef && bom[1] == 0xbb && bom[2] == 0xbf) enc = Encoding.UTF8;
                     else if (bom[0] == 0xff && bom[1] == 0xfe) enc = Encoding.Unicode; //UTF-16LE
                     else if (bom[0] == 0xfe && bom[1] == 0xff) enc = Encoding.BigEndianUnicode; //UTF-16BE
-                    else if (bom[0] == 0 && bom[1] == 0 && bom[2] == 0xfe && bom[3] == 0xff) enc = Encoding.Unicode; //UTF-32BE
+                    else if (bom[0] == 0 && bom[1] == 0 && bom[2] == 0xfe && bom[3] == 0xff) enc = new UTF32Encoding(true, true); //UTF-32BE
                     else enc = Encoding.Default;
 
                     //  Position the file cursor back to the start of the file

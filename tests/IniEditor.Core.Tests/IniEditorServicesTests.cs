@@ -230,6 +230,18 @@ namespace IniEditor.Core.Tests
         }
 
         [Fact]
+        public void MetierToCfgFile_ErreurSignaleeEtFichierIntact_FichierAbsentCree()
+        {
+            DstIniDesign d = Design();
+            string avant = File.ReadAllText(P("device.cfg"));
+            d.SECTIONS.FindById(1)["ItemFieldCountName"] = DBNull.Value;
+            Assert.ThrowsAny<Exception>(() => _svc.MetierToCfgFile(d, new FileInfo(P("device.cfg")), Encoding.Default));
+            Assert.Equal(avant, File.ReadAllText(P("device.cfg")));
+            _svc.MetierToCfgFile(Design(), new FileInfo(P("nouveau.cfg")), Encoding.Default);
+            Assert.Contains("Port=8080", File.ReadAllLines(P("nouveau.cfg")));
+        }
+
+        [Fact]
         public void LoadCfgFile_SansCfg_CopieLeBak()
         {
             File.Move(P("device.cfg"), P("device.bak"));

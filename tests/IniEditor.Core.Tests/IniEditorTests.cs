@@ -162,8 +162,11 @@ namespace IniEditor.Core.Tests
             int modifs = 0;
             ed.ModifChamp += (s, e) => modifs++;
             Choisir(ed, "Port");
+            // Sortie de la zone sans saisie, puis saisie refusée : rien n'est modifié.
+            Lever(Ctl<TextBox>(ed, "txtValue"), "OnLeave");
             Assert.Equal("Valeur hors de l'intervalle Min - Max", Saisir(ed, "0"));
             Assert.Contains("1 - Port=8080;", Arbre(ed));
+            Assert.Equal("device.cfg", Ctl<GroupBox>(ed, "gbTreeView").Text);
             Assert.Null(Saisir(ed, "9090"));
             Assert.Contains("1 - Port=9090;", Arbre(ed));
             Assert.Equal("device.cfg*", Ctl<GroupBox>(ed, "gbTreeView").Text);
@@ -174,7 +177,22 @@ namespace IniEditor.Core.Tests
             cb.SelectedIndex = 0;
             Lever(cb, "OnLeave");
             Assert.Contains("2 - Mode=Off;", Arbre(ed));
-            Assert.Equal(3, modifs);
+            Assert.Equal(2, modifs);
+        }
+
+        [Fact]
+        public void OpenFile_AvecLeControleDeLHote_RemonteLesModifications()
+        {
+            IniEditor ed = Editeur();
+            GUI.ctlMain ctl = new GUI.ctlMain(EnumLanguage.FR);
+            _Form.Controls.Clear();
+            _Form.Controls.Add(ctl);
+            int modifs = 0;
+            ed.ModifChamp += (s, e) => modifs++;
+            Assert.True(ed.OpenFile(P("device.ini"), ctl));
+            Choisir(ed, "Port");
+            Saisir(ed, "9090");
+            Assert.Equal(1, modifs);
         }
 
         [Fact]
@@ -199,10 +217,13 @@ namespace IniEditor.Core.Tests
             IniEditor ed = Ouvrir();
             Choisir(ed, "Ports");
             Ctl<Button>(ed, "btnAdd").PerformClick();
+            // La section choisie reste celle des détails (sa ligne n'est pas son Id).
+            Assert.StartsWith("1 - Ports", Ctl<GroupBox>(ed, "gbDescSection").Text);
             Choisir(ed, "Ports");
             Assert.EndsWith("1 - Ports=;10 - Speed01=9600;11 - Label01=P1;20 - Speed02=19200;21 - Label02=P2;30 - Speed03=9600;31 - Label03=P0", Arbre(ed));
             Choisir(ed, "Speed01");
             Ctl<Button>(ed, "btnDel").PerformClick();
+            Assert.StartsWith("1 - Ports", Ctl<GroupBox>(ed, "gbDescSection").Text);
             Choisir(ed, "Ports");
             Assert.EndsWith("1 - Ports=;10 - Speed01=19200;11 - Label01=P2;20 - Speed02=9600;21 - Label02=P0", Arbre(ed));
         }
@@ -346,6 +367,9 @@ namespace IniEditor.Core.Tests
             Assert.Equal(p_Reponse == DialogResult.Yes, File.Exists(P("device.ini.workfile")));
             Assert.Equal(p_Reponse == DialogResult.Yes ? 1 : 0, nouveaux);
             Assert.Equal(p_Reponse == DialogResult.Yes ? "0 - Network=;1 - Ports=" : "", Arbre(ed));
+            // Le fichier de valeurs créé s'enregistre.
+            Assert.Equal(p_Reponse == DialogResult.Yes, ed.SaveFile());
+            Assert.Equal(p_Reponse == DialogResult.Yes, File.Exists(P("device.cfg")) && File.ReadAllLines(P("device.cfg")).Contains("Port=8080"));
         }
 
         [Fact]
@@ -359,6 +383,35 @@ namespace IniEditor.Core.Tests
             ed.Close();
             Assert.True(ed2.OpenFile(P("device.ini"), ed2.PlugInControl()));
             Assert.Equal("0 - Network=;1 - Ports=", Arbre(ed2));
+        }
+
+        [Fact]
+        public void Close_DeuxEditeursDeuxFichiers_LibereSonPropreFichier()
+        {
+            Directory.CreateDirectory(P("b"));
+            File.Copy(P("device.ini"), P("b/device.ini"));
+            File.Copy(P("device.cfg"), P("b/device.cfg"));
+            IniEditor ed = Ouvrir();
+            IniEditor ed2 = Editeur();
+            Assert.True(ed2.OpenFile(P("b/device.ini"), ed2.PlugInControl()));
+            ed.Close();
+            IniEditor ed3 = Editeur();
+            Assert.False(ed3.OpenFile(P("b/device.ini"), ed3.PlugInControl()));
+            Assert.True(ed3.OpenFile(P("device.ini"), ed3.PlugInControl()));
+        }
+
+        [Fact]
+        public void Close_CopieImpossible_LeSignaleEtGardeLaCopieDeTravail()
+        {
+            IniEditor ed = Ouvrir();
+            Choisir(ed, "Port");
+            Saisir(ed, "9090");
+            Assert.True(ed.SaveFile());
+            // Un autre programme tient le fichier de valeurs : la copie échoue.
+            using (new FileStream(P("device.cfg"), FileMode.Open, FileAccess.Read, FileShare.None))
+                ed.Close();
+            Assert.StartsWith("Close :", _Boites.Single());
+            Assert.Contains("Port=9090", File.ReadAllLines(P("device.cfg.workfile")));
         }
 
         [Fact]

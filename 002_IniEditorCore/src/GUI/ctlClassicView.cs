@@ -45,6 +45,10 @@ namespace IniEditor.Core.GUI
         /// Set once the file title gets its "*" mark.
         /// </summary>
         private bool _isModif;        
+        /// <summary>
+        /// Set when a key release stored a new value, until the value box is left.
+        /// </summary>
+        private bool _isSaisie;
 
         private System.Windows.Forms.ImageList _List = new System.Windows.Forms.ImageList();
         #endregion
@@ -419,6 +423,7 @@ namespace IniEditor.Core.GUI
                     txtDefault.Visible = false;
                     txtType.Visible = false;
                     cbSaisie.Visible = false;
+                    btnFileDialog.Visible = false;
                     lblOblig.Visible = false;
 
                     //Section nombre d'element dynamique
@@ -605,7 +610,7 @@ namespace IniEditor.Core.GUI
                 // field's choices are loaded.
                 dstParamCombo1.Clear();
 
-                if (p_RowField.InputType == EnumInputType.D.Code &&
+                if (p_RowField.InputType.ToUpper() == EnumInputType.D.Code.ToUpper() &&
                     !p_RowField.IsValuesFieldNull() && !p_RowField.IsDisplayValuesNull())
                 {
                     ArrayValues = p_RowField.ValuesField.Split(',');
@@ -630,9 +635,9 @@ namespace IniEditor.Core.GUI
                 }
                 else
                 {
-                    if (p_RowField.InputType == EnumInputType.D.Code ||
-                        p_RowField.InputType == EnumInputType.VS.Code ||
-                        p_RowField.InputType == EnumInputType.VI.Code)
+                    if (p_RowField.InputType.ToUpper() == EnumInputType.D.Code.ToUpper() ||
+                        p_RowField.InputType.ToUpper() == EnumInputType.VS.Code.ToUpper() ||
+                        p_RowField.InputType.ToUpper() == EnumInputType.VI.Code.ToUpper())
                     {
                         if (!p_RowField.IsValuesFieldNull())
                         {
@@ -1012,6 +1017,7 @@ namespace IniEditor.Core.GUI
                     // Only the file name is kept; "C:\dir\app.ini" gives "app.ini".
                     this.txtValue.Text = System.IO.Path.GetFileName(v_FileDialog.FileName);
                 }
+                v_FileDialog.Dispose();
             }
             catch (Exception ex)
             {
@@ -1042,8 +1048,8 @@ namespace IniEditor.Core.GUI
                 // NbModif++, carries the new counter so the section icon updates.
                 this.RefreshData();
 
-                //On redesigne l'arbre
-                this.tvStructure.SelectedIndex = this._RowSelSection.Id;
+                //On redesigne l'arbre : la ligne choisie (la section) est resélectionnée
+                this.tvStructure.SelectedIndex = this._Index;
 
                 //On incrémente le nombre de modification sur la section
                 _RowSelSection.NbModif++;
@@ -1084,8 +1090,8 @@ namespace IniEditor.Core.GUI
                 // selected.
                 IniService.RemoveDynamicField(_RowSelField, _DstIniDsgnAll);
 
-                //On redesigne l'arbre
-                this.tvStructure.SelectedIndex = this._RowSelSection.Id;
+                //On redesigne l'arbre : la ligne choisie (un champ de la section) est resélectionnée
+                this.tvStructure.SelectedIndex = this._Index;
 
                 //On incrémente le nombre de modification sur la section
                 _RowSelSection.NbModif++;                
@@ -1102,6 +1108,7 @@ namespace IniEditor.Core.GUI
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, Dictionnaire.Dictionnaire.Traduire("Erreur", this._Langue));
             }
         }
 
@@ -1172,6 +1179,9 @@ namespace IniEditor.Core.GUI
                     this.tvStructure.RebuildAll(true);
                     this.RefreshData();
                     this.InitDetails();
+                    // A value stored here (e.g. a file chosen with the file button) is a
+                    // modification too.
+                    OnModifChamp();
                 }
                 else if (result == EnumSaveFieldResult.INI_NO_CHANGE)
                 {
@@ -1224,6 +1234,7 @@ namespace IniEditor.Core.GUI
 
                     //On incrémente le nombre de modification sur la section
                     _RowSelSection.NbModif++;
+                    _isSaisie = true;
                 }
                 else if (result == EnumSaveFieldResult.INI_NO_CHANGE)
                 {
@@ -1261,13 +1272,18 @@ namespace IniEditor.Core.GUI
                 this.RefreshData();
                 this.InitDetails();
 
-                OnModifChamp();
-
-                //On pass en gras le titre
-                if (_isModif == false)
+                // Only a value stored since the box was entered counts as a modification.
+                if (_isSaisie)
                 {
-                    gbTreeView.Text += "*";
-                    _isModif = true;
+                    _isSaisie = false;
+                    OnModifChamp();
+
+                    //On pass en gras le titre
+                    if (_isModif == false)
+                    {
+                        gbTreeView.Text += "*";
+                        _isModif = true;
+                    }
                 }
             }
             catch (Exception ex)

@@ -61,6 +61,8 @@ namespace IniEditor.Core.GUI
         public void CleanIHM()
         {
             txtNomFic.Text = "";
+            // The removed view is disposed, with its window handles.
+            for (int i = pnlContent.Controls.Count - 1; i >= 0; i--) pnlContent.Controls[i].Dispose();
             pnlContent.Controls.Clear();
 
             InitLanguageIHM();
@@ -106,7 +108,8 @@ namespace IniEditor.Core.GUI
             txtNomFic.BackColor = this.BackColor;
             txtNomFic.TabStop = false;
 
-             // Clearing first keeps exactly one view in the panel.
+             // Clearing first keeps exactly one view in the panel; the removed view is disposed.
+             for (int i = pnlContent.Controls.Count - 1; i >= 0; i--) pnlContent.Controls[i].Dispose();
              pnlContent.Controls.Clear();
             InitLanguageIHM();
 

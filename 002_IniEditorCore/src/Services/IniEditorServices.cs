@@ -184,7 +184,7 @@ namespace IniEditor.Core.Services
                 // A missing file throws here, before _dstIni is created. The outer catch shows the
                 // error and null is returned.
                 fichier = new FileStream(p_IniFileName, FileMode.Open);
-                sr = new StreamReader(fichier, Encoding.Default);
+                sr = new StreamReader(fichier, p_Encodage);
                 _dstIni = new DstIniFile();
                 while (!sr.EndOfStream)
                 {
@@ -545,7 +545,7 @@ namespace IniEditor.Core.Services
             // sections, and its field lines as Name=Value.
             DataRelation relation = null;
             DstIniDesign.FIELDSRow[] rowsField = null;
-            FileStream fileOut = null;
+            MemoryStream fileOut = null;
             StreamWriter sw = null;
             String strOut = null;
             String strSection = null;
@@ -553,9 +553,10 @@ namespace IniEditor.Core.Services
             Dictionary<string, string> dico = new Dictionary<string, string>();
             try
             {
-                // FileMode.Truncate opens an existing file and empties it. If the file does not
-                // exist, it throws, and the catch returns p_FileCfg with nothing written.
-                fileOut = new FileStream(p_FileCfg.FullName, FileMode.Truncate);
+                // The lines are built in memory and the file is only replaced (or created) once
+                // they are all written; on an error the file is left as it was and the error goes
+                // to the caller.
+                fileOut = new MemoryStream();
                 sw = new StreamWriter(fileOut, p_Encode);
                 // Takes the first parent relation of FIELDS as the link from SECTIONS.
                 // GetChildRows below uses it to list each section's fields in row order.
@@ -610,6 +611,8 @@ namespace IniEditor.Core.Services
                         }
                     }
                 }
+                sw.Flush();
+                File.WriteAllBytes(p_FileCfg.FullName, fileOut.ToArray());
                 sw.Close();
                 fileOut.Close();
                 #endregion Génération données modifiées
@@ -620,6 +623,7 @@ namespace IniEditor.Core.Services
                     sw.Close();
                 if (fileOut != null)
                     fileOut.Close();
+                throw;
             }
             finally
             {
@@ -1531,6 +1535,13 @@ namespace IniEditor.Core.Services
                                                         newField.Validation = EnumValidation.FULL.Code;
                                                     }
 
+                                                    // Each instance starts from empty texts, as the template and fixed fields do.
+                                                    strDescENField = "";
+                                                    strDescESField = "";
+                                                    strDescFRField = "";
+                                                    strHelpENField = "";
+                                                    strHelpESField = "";
+                                                    strHelpFRField = "";
                                                     if (!rowsField[j].IsDescriptionEN00Null())
                                                     {
                                                         strDescENField = rowsField[j].DescriptionEN00 + "\n";
@@ -1606,6 +1617,13 @@ namespace IniEditor.Core.Services
                                                         strDescFRField = strDescFRField + rowsField[j].DescriptionFR05 + "\n";
                                                     }
 
+                                                    // Lines 06 to 10, as for the template fields.
+                                                    for (int k = 6; k <= 10; k++)
+                                                    {
+                                                        strDescENField += rowsField[j].IsNull("DescriptionEN" + k.ToString("00")) ? "" : rowsField[j]["DescriptionEN" + k.ToString("00")] + "\n";
+                                                        strDescESField += rowsField[j].IsNull("DescriptionES" + k.ToString("00")) ? "" : rowsField[j]["DescriptionES" + k.ToString("00")] + "\n";
+                                                        strDescFRField += rowsField[j].IsNull("DescriptionFR" + k.ToString("00")) ? "" : rowsField[j]["DescriptionFR" + k.ToString("00")] + "\n";
+                                                    }
                                                     newField.DescriptionEN = strDescENField;
                                                     newField.DescriptionES = strDescESField;
                                                     newField.DescriptionFR = strDescFRField;
@@ -1685,6 +1703,13 @@ namespace IniEditor.Core.Services
                                                         strHelpFRField = strHelpFRField + rowsField[j].HelpFR05 + "\n";
                                                     }
 
+                                                    // Lines 06 to 15, as for the template fields.
+                                                    for (int k = 6; k <= 15; k++)
+                                                    {
+                                                        strHelpENField += rowsField[j].IsNull("HelpEN" + k.ToString("00")) ? "" : rowsField[j]["HelpEN" + k.ToString("00")] + "\n";
+                                                        strHelpESField += rowsField[j].IsNull("HelpES" + k.ToString("00")) ? "" : rowsField[j]["HelpES" + k.ToString("00")] + "\n";
+                                                        strHelpFRField += rowsField[j].IsNull("HelpFR" + k.ToString("00")) ? "" : rowsField[j]["HelpFR" + k.ToString("00")] + "\n";
+                                                    }
                                                     newField.HelpEN = strHelpENField;
                                                     newField.HelpES = strHelpESField;
                                                     newField.HelpFR = strHelpFRField;
@@ -2693,7 +2718,7 @@ namespace IniEditor.Core.Services
                         return EnumSaveFieldResult.INI_ERR_TYPE;
                     }
                 }
-                else if (result != EnumSaveFieldResult.INI_OK && ((p_Valeur.Length < MIN_VALUE) || (p_Valeur.Length > MAX_VALUE)))
+                else if (result != EnumSaveFieldResult.INI_OK && ((!p_Row.IsMinNull() && p_Valeur.Length < p_Row.Min) || (!p_Row.IsMaxNull() && p_Valeur.Length > p_Row.Max)))
                 {
                     return EnumSaveFieldResult.INI_ERR_SIZE;
                 }
