@@ -12,9 +12,8 @@ namespace CaptureViewer.Object
         #region Constructors
 
         /// <summary>Constructeur</summary>
-        private TrameEcranStyle()
+        public TrameEcranStyle()
         {
-            // Private constructor, so this type can only be created from inside the class itself.
             _Type = EnumTypeTrame.SCREEN_STYLE_SET;
         }
 

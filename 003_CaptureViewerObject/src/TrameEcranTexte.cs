@@ -41,10 +41,10 @@ namespace CaptureViewer.Object
                 //http://stackoverflow.com/questions/472906/net-string-to-byte-array-c-sharp
                 chars = new char[TrameValue.Length / sizeof(char)];
                 int i = 0;
-                for (int j = 0; j < TrameValue.Length; j += 2)
+                for (int j = 0; j + 1 < TrameValue.Length; j += 2)
                 {
-                    // With an odd byte count, the read at the last byte throws. It is caught and
-                    // Texte stays null.
+                    // Two bytes a character; with an odd byte count the last, incomplete one is
+                    // left out, as TrameEcranChamps leaves out an incomplete field.
                     chars[i++] = BitConverter.ToChar(TrameValue, j);
                 }
 

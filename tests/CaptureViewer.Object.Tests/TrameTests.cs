@@ -85,7 +85,8 @@ namespace CaptureViewer.Object.Tests
             TrameConnexion cnx = new TrameConnexion(Ascii(2, "2026-12-13"));
             Assert.Equal("2026-12-13", cnx.Date);
             Assert.Equal("", cnx.IP);
-            Assert.Null(new TrameEcranTexte(Generique(8, new byte[] { 0x41, 0x00, 0x42 })).Texte);
+            // Nombre d'octets impair : le dernier caractère, incomplet, est laissé de côté.
+            Assert.Equal("A", new TrameEcranTexte(Generique(8, new byte[] { 0x41, 0x00, 0x42 })).Texte);
             // 6 octets : un champ complet, le second est incomplet
             Assert.Single(new TrameEcranChamps(Generique(10, new byte[] { 1, 2, 10, 3, 5, 6 })).LstChamps);
         }
