@@ -10,6 +10,10 @@ namespace RTV_Client
             {
                 components.Dispose();
             }
+            if (disposing && Log != null)
+            {
+                Log.Close();
+            }
             base.Dispose(disposing);
         }
 

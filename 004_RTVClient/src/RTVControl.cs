@@ -65,6 +65,15 @@ namespace RTV_Client
             catch (Exception) { }
         }
 
+        /// <summary>
+        /// Releases the file, so another control of the process can open it.
+        /// </summary>
+        public void Close()
+        {
+            try { _logFile.Close(); }
+            catch (Exception) { }
+        }
+
         protected string _GetDataString()
         {
             return "[" + DateTime.Now.ToString("HH:mm:ss") + "] ";
@@ -396,6 +405,10 @@ namespace RTV_Client
             _DrawCenteredString(2, border.ToCharArray(), 0x00, 0x70);
             _DrawCenteredString(3, new char[border.Length].Fill('='), 0x00, 0x70);
 
+            // Drawn before the entries: each draw writes a whole row, and the seventh entry falls
+            // on this row, where it must stay readable.
+            _DrawRightAlignedString(GetScreenHeight() - 4, "Remote Telnet Viewer".ToCharArray(), 0x00, 0x70);
+
             for (int i = 0; i < _tnSesNames.Count; i++)
             {
                 // Session entries start on row 8 and take every second row: entry 0 on row 8,
@@ -406,8 +419,6 @@ namespace RTV_Client
                 // DeleteTnSessions keep.
                 _DrawLeftAlignedString(j, ((i + 1) + " - " + _tnSesNames[i] + " (" + _tnSesIPs[i] + ")").ToCharArray(), 0x00, 0x70);
             }
-
-            _DrawRightAlignedString(GetScreenHeight() - 4, "Remote Telnet Viewer".ToCharArray(), 0x00, 0x70);
 
             Log.LogMessage("RtvControl::ShowSessionMenu() - End.");
         }

@@ -199,6 +199,11 @@ namespace RTV_Client.Tests
             Assert.Equal(new string(' ', 29) + "= M A I N   M E N U =", Ligne(2));
             Assert.Equal(" 2 - Quai B (127.0.0.2)", Ligne(10));
             Assert.Equal(new string(' ', 59) + "Remote Telnet Viewer", Ligne(20));
+            // Septième session : sur la ligne du titre, elle reste lisible.
+            for (int i = 3; i <= 7; i++)
+                _rtv.AddTnSession("Quai " + i, "127.0.0." + i);
+            _rtv.ShowSessionMenu();
+            Assert.Equal(" 7 - Quai 7 (127.0.0.7)", Ligne(20));
             using (var fs = new FileStream("RTV-control.log.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 Assert.Contains("RtvControl::ShowSessionMenu() - End.", new StreamReader(fs).ReadToEnd());
