@@ -106,9 +106,8 @@ namespace IniEditor.Core
         public void Start()
         {
             // Start replaces the control and datasets built in the constructor; OpenFile later
-            // swaps in the control the host passes.
+            // swaps in the control the host passes and subscribes its ModifChamp.
             _ctlMain = new ctlMain(_Language);
-            _ctlMain.ModifChamp += new EventHandler(ctl_ModifChamp);
             _DstCfg = new DstCfgFile();
             _DstIni = new DstIniFile();
             _DstDsgn = new DstIniDesign();

@@ -61,9 +61,8 @@ namespace IniEditor.Core.GUI
         public void CleanIHM()
         {
             txtNomFic.Text = "";
-            // The removed view is disposed, with its window handles.
-            for (int i = pnlContent.Controls.Count - 1; i >= 0; i--) pnlContent.Controls[i].Dispose();
-            pnlContent.Controls.Clear();
+            // Each view is disposed, with its window handles; disposing removes it from the panel.
+            while (pnlContent.Controls.Count > 0) pnlContent.Controls[0].Dispose();
 
             InitLanguageIHM();
 
@@ -108,9 +107,9 @@ namespace IniEditor.Core.GUI
             txtNomFic.BackColor = this.BackColor;
             txtNomFic.TabStop = false;
 
-             // Clearing first keeps exactly one view in the panel; the removed view is disposed.
-             for (int i = pnlContent.Controls.Count - 1; i >= 0; i--) pnlContent.Controls[i].Dispose();
-             pnlContent.Controls.Clear();
+             // Clearing first keeps exactly one view in the panel; disposing the old view removes
+             // it, with its window handles.
+             while (pnlContent.Controls.Count > 0) pnlContent.Controls[0].Dispose();
             InitLanguageIHM();
 
             if (rgClassique.Checked)
