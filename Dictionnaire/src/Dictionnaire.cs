@@ -172,8 +172,7 @@ namespace Dictionnaire
             writer = new FileStream(p_DicoPath, FileMode.Create);
             streamWriter = new StreamWriter(writer, Encoding.UTF8);
 
-            Dictionary<string, Mot> dic = GetDictionnaire;
-            foreach (KeyValuePair<string, Mot> mot in dic)
+            foreach (KeyValuePair<string, Mot> mot in GetDictionnaire)
             {
                 // Fields are not quoted, so a label containing ';' produces a line that import
                 // will skip for not having four fields.
@@ -193,7 +192,7 @@ namespace Dictionnaire
             FileStream reader = null;
             StreamReader streamReader = null;
             string chaine = null;
-            string[] obj = null;
+            string[] colonnes = null;
 
             try
             {
@@ -210,11 +209,11 @@ namespace Dictionnaire
                     {
                         if (chaine.Contains(';'))
                         {
-                            obj = chaine.Split(';');
+                            colonnes = chaine.Split(';');
                             // Lines without exactly four fields, including blank or header lines,
                             // are silently ignored.
-                            if (obj.Length == 4)
-                                new Mot(obj[0], obj[1], obj[2], obj[3] );
+                            if (colonnes.Length == 4)
+                                new Mot(colonnes[0], colonnes[1], colonnes[2], colonnes[3] );
                             
                         }
                     }
