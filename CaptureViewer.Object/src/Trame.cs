@@ -492,9 +492,9 @@ namespace CaptureViewer.Object
             {
                 // Walks the characters of the hex string, not bytes. Each byte takes 3 characters
                 // ("0A "), so 96 characters equal 32 bytes.
-                foreach (char unInt in _BinaryData)
+                foreach (char unCaractere in _BinaryData)
                 {
-                    BinaryData += unInt;
+                    BinaryData += unCaractere;
                     ligne++;
                     taille++;
                     // On casse la ligne a 32 octets + pour EBCDIC force la première ligne a 15 caractères
