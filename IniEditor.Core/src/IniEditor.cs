@@ -120,7 +120,7 @@ namespace IniEditor.Core
         public Boolean  OpenFile(string p_FileName, UserControl p_ctl)
         {
 
-            Boolean ret = false ;
+            Boolean defValue = false ;
             string nom = "";
 
             try
@@ -290,7 +290,7 @@ namespace IniEditor.Core
 
                     // The check result only steers how the design data is built; it is not what
                     // this method returns.
-                    ret = IniServices.CheckFile(_DstCfg, _DstIni);
+                    defValue = IniServices.CheckFile(_DstCfg, _DstIni);
                     if (_DstDsgn != null)
                     {
                         _DstDsgn.Clear();
@@ -299,7 +299,7 @@ namespace IniEditor.Core
                     {
                         _DstDsgn = new DstIniDesign();
                     }
-                    _DstDsgn.Merge(IniServices.MetierToDesign(_DstCfg, _DstIni, ret));
+                    _DstDsgn.Merge(IniServices.MetierToDesign(_DstCfg, _DstIni, defValue));
                     // Passed by ref so the control works on this same design dataset that SaveFile
                     // writes out.
                     _ctlMain.RefreshData(ref _DstDsgn, p_FileName, _FileCfg.Name);
