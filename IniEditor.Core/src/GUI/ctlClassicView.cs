@@ -66,7 +66,7 @@ namespace IniEditor.Core.GUI
             InitializeComponent();
         }
 
-        public ctlClassicView(ref DstIniDesign p_section, string p_fileName, Language p_Langue)
+        public ctlClassicView(ref DstIniDesign p_DstIniDsgn, string p_fileName, Language p_Langue)
         {
             try
             {
@@ -77,10 +77,10 @@ namespace IniEditor.Core.GUI
                 // _DstIniDsgnAll becomes the caller's dataset itself, so edits made through it
                 // reach the caller. dstSection only receives a merged copy, which feeds the tree
                 // and can be filtered. With a null argument, both stay empty.
-                if (p_section != null)
+                if (p_DstIniDsgn != null)
                 {
                     _DstIniDsgnAll.Clear();
-                    _DstIniDsgnAll = p_section;
+                    _DstIniDsgnAll = p_DstIniDsgn;
 
                     dstSection.Clear();
                     dstSection.Merge(_DstIniDsgnAll);
@@ -249,9 +249,7 @@ namespace IniEditor.Core.GUI
                         }
                         else
                         {
-                            string id = v_RowCurrent.IdField + " - " + v_RowCurrent.Cle;
-
-                            return id;
+                            return v_RowCurrent.IdField + " - " + v_RowCurrent.Cle;
                         }
                     };
 
@@ -358,11 +356,11 @@ namespace IniEditor.Core.GUI
 
         void tvStructure_FormatRow(object sender, FormatRowEventArgs e)
         {
-            Ligne bob = (Ligne)e.Model;
+            Ligne v_RowCurrent = (Ligne)e.Model;
             DstIniDesign.FIELDSRow v_fieldRow = null;
-            if (!bob.IsSection())
+            if (!v_RowCurrent.IsSection())
             {
-                v_fieldRow = this.dstSection.FIELDS.FindByIdIdSection(bob.IdField, bob.IdSection);
+                v_fieldRow = this.dstSection.FIELDS.FindByIdIdSection(v_RowCurrent.IdField, v_RowCurrent.IdSection);
 
                 if (v_fieldRow != null && !v_fieldRow.IsIdDynamicNull() && v_fieldRow.IdDynamic != -1)
                 {

@@ -25,11 +25,11 @@ namespace IniEditor.Core.GUI
             InitializeComponent();
         }
 
-        public ctlGridView(ref DstIniDesign p_section, string p_fileName, Language p_Langue)
+        public ctlGridView(ref DstIniDesign p_DstIniDsgn, string p_fileName, Language p_Langue)
         {
             InitializeComponent();
 
-            _DstIniDsgnAll = p_section;
+            _DstIniDsgnAll = p_DstIniDsgn;
             _Langue = p_Langue;
             gbTableau.Text = p_fileName;
 
