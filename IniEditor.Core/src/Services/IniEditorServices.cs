@@ -658,7 +658,6 @@ namespace IniEditor.Core.Services
             // error all give false.
             DstIniDesign dstDsgn = null;
             DstIniDesign.SECTIONSRow newSection = null;
-            int idSec = 0;
             String sectionName = "";
             String fieldName = "";
             DataRelation relation = null;
@@ -674,8 +673,7 @@ namespace IniEditor.Core.Services
                 foreach (DstIniFile.SECTIONSRow rowIniSection in p_dstIni.SECTIONS)
                 {
                     newSection = dstDsgn.SECTIONS.NewSECTIONSRow();
-                    idSec = rowIniSection.Id;
-                    newSection.Id = idSec;
+                    newSection.Id = rowIniSection.Id;
                     sectionName = rowIniSection.Name;
                     rowsField = (DstIniFile.FIELDSRow[])rowIniSection.GetChildRows(relation);
                     //Pour les structures non extensibles
@@ -753,12 +751,11 @@ namespace IniEditor.Core.Services
             String strHelpESField = "";
             String strHelpFRField = "";
             String strSectionName = "";
-            Int32 idSec = 0;
             String keyField = "";
             String valField = null;
             DataRelation relation = null;
-            Boolean found = false;
-            Boolean seekSection = true;
+            Boolean dynamicSection = false;
+            Boolean foundInCfg = true;
             String[] validation = null;
             String[] dispValues = null;
             String strItemCount = null;
@@ -785,10 +782,9 @@ namespace IniEditor.Core.Services
                     strDescENSection = "";
                     strDescESSection = "";
                     strDescFRSection = "";
-                    found = false;
+                    dynamicSection = false;
                     newSection = dstDsgn.SECTIONS.NewSECTIONSRow();
-                    idSec = rowIniSection.Id;
-                    newSection.Id = idSec;
+                    newSection.Id = rowIniSection.Id;
                     // OnlyDefault starts true. It is cleared as soon as one .cfg value of the
                     // section differs from its field's default.
                     newSection.OnlyDefault = true;
@@ -805,11 +801,11 @@ namespace IniEditor.Core.Services
                     {
                         newSection.ItemFieldCountName = rowIniSection.ItemCountFieldName;
                     }
-                    // found tells the field-building step below which branch to take: templates
-                    // and instances, or fixed fields.
+                    // dynamicSection tells the field-building step below which branch to take:
+                    // templates and instances, or fixed fields.
                     if (!rowIniSection.IsDynamicNull() && rowIniSection.Dynamic)
                     {
-                        found = true;
+                        dynamicSection = true;
                         newSection.Dynamic = true;
                         // CountDynamic starts at 0 and is raised once per group index read from
                         // the .cfg.
@@ -818,7 +814,7 @@ namespace IniEditor.Core.Services
                     }
                     else
                     {
-                        found = false;
+                        dynamicSection = false;
                         newSection.Dynamic = false;
                     }
                     if (!rowIniSection.IsItemIndexStartNull())
@@ -983,7 +979,7 @@ namespace IniEditor.Core.Services
                     dstDsgn.SECTIONS.AddSECTIONSRow(newSection);
                     rowsField = (DstIniFile.FIELDSRow[])rowIniSection.GetChildRows(relation);
                     //Structure dynamique
-                    if (found)
+                    if (dynamicSection)
                     {
                         // The count key is compared with quotes removed and without regard to
                         // case. The section name must match exactly, case included.
@@ -2202,8 +2198,8 @@ namespace IniEditor.Core.Services
                             newField.HelpEN = strHelpENField;
                             newField.HelpES = strHelpESField;
                             newField.HelpFR = strHelpFRField;
-                            // seekSection is reused here as the found-in-.cfg flag for this field.
-                            seekSection = false;
+                            // foundInCfg tells whether this field was found in the .cfg.
+                            foundInCfg = false;
                             valField = null;
                             if (p_dstCfg != null && p_dstCfg.FIELDS.Count > 0)
                             {
@@ -2217,7 +2213,7 @@ namespace IniEditor.Core.Services
                                         {
                                             if (rowCfgField.Key.ToLower().TrimStart(' ') == keyField.ToLower().TrimStart(' '))
                                             {
-                                                seekSection = true;
+                                                foundInCfg = true;
                                                 if (!rowCfgField.IsValueNull())
                                                 {
                                                     valField = rowCfgField.Value;
@@ -2239,11 +2235,11 @@ namespace IniEditor.Core.Services
                                 // p_defValue is true, takes its default, is marked modified and
                                 // raises ModifChamp once. A field found with a null value gets an
                                 // empty value.
-                                if (!seekSection && !p_defValue)
+                                if (!foundInCfg && !p_defValue)
                                 {
                                     newField.IsPresent = false;
                                 }
-                                if (((newField.Mandatory && valField == null)) && !seekSection)
+                                if (((newField.Mandatory && valField == null)) && !foundInCfg)
                                 {
                                     newField.Value = newField.DefaultValue;
                                     newField.Modified = true;
@@ -2252,7 +2248,7 @@ namespace IniEditor.Core.Services
                                     // added.
                                     OnModifChamp();
                                 }
-                                else if (!seekSection && p_defValue == true)
+                                else if (!foundInCfg && p_defValue == true)
                                 {
                                     newField.Value = newField.DefaultValue;
                                     newField.Modified = true;
@@ -2464,7 +2460,6 @@ namespace IniEditor.Core.Services
             Int32 iStart = 0;
             Int32 newIdDyn = -1;
             Int32 lastIdDyn = -1;
-            String strNewName = null;
             DstIniDesign.FIELDSRow newRowField = null;
             DstIniDesign.FIELDSRow[] arrRowFields = null;
             try
@@ -2510,8 +2505,7 @@ namespace IniEditor.Core.Services
                             newRowField.Id = Int32.Parse(newIdDyn.ToString() + i.ToString());
                             newRowField.IdDynamic = newIdDyn;
                             newRowField.ItemName = arrRowFields[i].ItemName;
-                            strNewName = string.Format(newRowField.ItemName + "{0:00}", newIdDyn);
-                            newRowField.Name = strNewName;
+                            newRowField.Name = string.Format(newRowField.ItemName + "{0:00}", newIdDyn);
                             // New rows start marked modified and hold the template default as
                             // their value.
                             newRowField.Modified = true;
@@ -2858,7 +2852,6 @@ namespace IniEditor.Core.Services
             Int32 iNewIdDyn = -1;
             Int32 iIdDyn = -1;
             Int32 iCpt = 0;
-            String strNewName = null;
             try
             {
                 arrRowsField = p_RowIniSection.GetFIELDSRows();
@@ -2892,8 +2885,7 @@ namespace IniEditor.Core.Services
                         arrRowsField[i].Id = Int32.Parse(iNewIdDyn.ToString() + iCpt);
                         // The last two characters of the name are taken as the index and replaced,
                         // so "Port03" renumbered to 2 becomes "Port02".
-                        strNewName = string.Format(arrRowsField[i].Name.Substring(0, arrRowsField[i].Name.Length - 2) + "{0:00}", iNewIdDyn);
-                        arrRowsField[i].Name = strNewName;
+                        arrRowsField[i].Name = string.Format(arrRowsField[i].Name.Substring(0, arrRowsField[i].Name.Length - 2) + "{0:00}", iNewIdDyn);
                     }
                 }
 
